@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using Ixtelin.Synapse3.Model;
@@ -13,6 +14,7 @@ namespace Ixtelin.Synapse3.Scrolling
         public ScrollingFunctionUI()
         {
             InitializeComponent();
+            cmbStages.ItemsSource = Enum.GetValues(typeof(ScrollingFunction));
         }
 
         public UserControl GetUiContent()

@@ -1,0 +1,7 @@
+namespace Ixtelin.Synapse3.Model
+{
+    public class ScrollingModel
+    {
+        public ScrollingFunction SelectedScrollingAssignment { get; set; }
+    }
+}
